@@ -225,6 +225,7 @@ namespace Bunker1._0
             this.BotaoVoltar.TabIndex = 19;
             this.BotaoVoltar.Text = "VOLTAR";
             this.BotaoVoltar.UseVisualStyleBackColor = false;
+            this.BotaoVoltar.Click += new System.EventHandler(this.Fechar_Click);
             // 
             // BotaoImprimir
             // 

@@ -94,7 +94,7 @@ namespace Bunker1._0
 
 		private void BotaoRegistrar_Click(object sender, System.EventArgs e)
 		{
-			if(comboBoxEscolha.Text == "ESCOLHA")
+			if(comboBoxEscolha.Text == "ESTOQUE")
 			{
 				String x = textBoxPsenha.Text;
 				String y = textBoxSsenha.Text;
