@@ -1,0 +1,73 @@
+using Bunker1._0;
+using Xunit;
+
+namespace Bunker.Tests
+{
+    public class PedidoTests
+    {
+        [Fact]
+        public void Pedido_VerificarFillsTheItem_AndSalvarShowsTheNewOrderNumber()
+        {
+            int codigo = Db.Item("PAPEL A4", 30, 25);
+            using (Comum comum = Ui.Start())
+            {
+                Pedido pedido = Ui.Open<Pedido>(comum, "BotaoPedido");
+                Ui.Type(pedido, "TextBoxCodigo", codigo.ToString());
+                Assert.Empty(Ui.Click(pedido, "BotaoVerifica"));
+                Assert.Equal("PAPEL A4", Ui.Get(pedido, "textdescricao").Text);
+                Assert.Equal("30", Ui.Get(pedido, "textdisponibilidade").Text);
+                Assert.Equal("UNIDADE", Ui.Get(pedido, "textUM").Text);
+                Assert.Equal(25.0.ToString("N2"), Ui.Get(pedido, "textBoxValor").Text);
+
+                Ui.Type(pedido, "textquantidade", "3");
+                Ui.Type(pedido, "textsolicitante", "MARIA");
+                Assert.Empty(Ui.Click(pedido, "BotaoSalvar"));
+                int npedido = (int)Db.Scalar("select max(Npedido) from Table_Pedidos");
+                Assert.Equal(npedido.ToString(), Ui.Get(pedido, "textpedido").Text);
+                Assert.Equal(1, Db.Scalar("select count(*) from Table_Pedidos where Npedido=@p0 and Codigo=@p1 and Quantidade=3 and Solicitante='MARIA' and UM='UNIDADE'", npedido, codigo));
+            }
+        }
+
+        [Fact]
+        public void SaidaDeItem_LiberarLowersTheStock_LogsTheRelease_AndDeletesTheOrder()
+        {
+            int codigo = Db.Item("LUVA", 10, 3);
+            Db.Scalar("insert into Table_Pedidos(Codigo, Quantidade, Solicitante, UM) values(@p0, 4, 'JOAO', 'PARES')", codigo);
+            int npedido = (int)Db.Scalar("select max(Npedido) from Table_Pedidos");
+            using (Comum comum = Ui.Start())
+            {
+                Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
+                Ui.Type(saida, "textBoxPedido", npedido.ToString());
+                Assert.Empty(Ui.Click(saida, "BotaoVerificar"));
+                Assert.Equal(codigo.ToString(), Ui.Get(saida, "textBoxCodigo").Text);
+                Assert.Equal("4", Ui.Get(saida, "textBoxSolicitado").Text);
+                Assert.Equal("JOAO", Ui.Get(saida, "textBoxSolicitante").Text);
+                Assert.Equal("LUVA", Ui.Get(saida, "textBoxDescricao").Text);
+                Assert.Equal("10", Ui.Get(saida, "textBoxDisponibilidade").Text);
+                Assert.Equal("A1", Ui.Get(saida, "textBoxLocalizacao").Text);
+
+                Assert.Equal(new[] { "Item liberado!" }, Ui.Click(saida, "BotaoLiberar"));
+                Assert.Equal(6.0, Db.Scalar("select Quantidade from Table_Itens where Codigo=@p0", codigo));
+                Assert.Equal(1, Db.Scalar("select count(*) from Table_Pliberados where Pedido=@p0 and Codigo=@p1 and Descricao='LUVA' and Qsolicitada=4 and Solicitante='JOAO'", npedido, codigo));
+                Assert.Equal(0, Db.Scalar("select count(*) from Table_Pedidos where Npedido=@p0", npedido));
+                Assert.Equal("", Ui.Get(saida, "textBoxPedido").Text);
+            }
+        }
+
+        [Fact]
+        public void UnknownCodeOrOrderNumber_ShowsMessage()
+        {
+            using (Comum comum = Ui.Start())
+            {
+                Pedido pedido = Ui.Open<Pedido>(comum, "BotaoPedido");
+                Ui.Type(pedido, "TextBoxCodigo", "999999");
+                Assert.Equal(new[] { "Informe um código válido!" }, Ui.Click(pedido, "BotaoVerifica"));
+
+                Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
+                Ui.Type(saida, "textBoxPedido", "999999");
+                Assert.Equal(new[] { "Nº de pedido inválido" }, Ui.Click(saida, "BotaoVerificar"));
+                Assert.Equal("", Ui.Get(saida, "textBoxDescricao").Text);
+            }
+        }
+    }
+}
