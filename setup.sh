@@ -24,7 +24,7 @@ if ! pgrep -x Xvfb >/dev/null; then
 fi
 
 # Printer: a cups-pdf queue named PDF, the default; a printed page lands in ~/PDF.
-pgrep -x cupsd >/dev/null || cupsd
+lpstat -r 2>/dev/null | grep -q "is running" || cupsd
 for i in $(seq 1 30); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 lpstat -p PDF >/dev/null 2>&1 ||
     lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
