@@ -20,6 +20,8 @@ namespace Bunker1._0
             this.textBoxId = new System.Windows.Forms.TextBox();
             this.textBoxSenha = new System.Windows.Forms.TextBox();
             this.BotaoEntrar = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // label1
@@ -75,6 +77,24 @@ namespace Bunker1._0
             this.BotaoEntrar.UseVisualStyleBackColor = false;
             this.BotaoEntrar.Click += new System.EventHandler(this.BotaoEntrar_Click);
             // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(50, 82);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(21, 13);
+            this.label2.TabIndex = 5;
+            this.label2.Text = "ID:";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(50, 122);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(44, 13);
+            this.label3.TabIndex = 6;
+            this.label3.Text = "SENHA:";
+            // 
             // Login
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -85,6 +105,8 @@ namespace Bunker1._0
             this.Controls.Add(this.textBoxSenha);
             this.Controls.Add(this.textBoxId);
             this.Controls.Add(this.fechar);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Login";
@@ -100,5 +122,7 @@ namespace Bunker1._0
         private System.Windows.Forms.TextBox textBoxId;
         private System.Windows.Forms.TextBox textBoxSenha;
         private System.Windows.Forms.Button BotaoEntrar;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
     }
 }
