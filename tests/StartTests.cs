@@ -12,9 +12,8 @@ namespace Bunker.Tests
         [Fact]
         public void Main_ShowsComum_WhoseButtonsDockEachScreenUntilItsXClosesIt()
         {
-            int codigo = Db.Item("GRAMPEADOR", 5, 20);
-            Db.Scalar("insert into Table_Solicitacoes(Codigo, Quantidade_Disponivel, Descricao, Fabricante, Quantidade_Solicitada, Solicitante) values(@p0, 5, 'GRAMPEADOR', 'BIC', 1, 7)", codigo);
-            int solicitacao = (int)Db.Scalar("select max(Solicitacao) from Table_Solicitacoes");
+            int solicitacao = SolicitacaoTests.Solicitacao("GRAMPEADOR", 20, 1);
+            object codigo = Db.Scalar("select Codigo from Table_Solicitacoes where Solicitacao=@p0", solicitacao);
 
             Thread programa = new Thread(() => typeof(Comum).Assembly.EntryPoint.Invoke(null, null));
             programa.SetApartmentState(ApartmentState.STA);
