@@ -57,13 +57,19 @@ namespace Bunker1._0
                 }
                 catch(Exception x)
                 {
+                    textBoxCodigo.Clear();
+                    textBoxDescricao.Clear();
+                    textBoxSolicitado.Clear();
+                    textBoxDisponibilidade.Clear();
+                    textBoxSolicitante.Clear();
+                    textBoxLocalizacao.Clear();
                     MessageBox.Show(x.Message);
                 }  
             }
 
-            // This runs even when the order lookup failed. A code left from an earlier lookup then
-            // refreshes the item fields against a closed connection, and the resulting error is
-            // shown by the catch.
+            // A failed order lookup has cleared the code, so this runs for the order just loaded.
+            // With the order box empty, a code left from an earlier lookup refreshes the item
+            // fields against a closed connection, and the resulting error is shown by the catch.
             SqlCommand com1 = new SqlCommand("select * from Table_Itens where Codigo=@Codigo", con);
             com1.Parameters.Add("@Codigo", System.Data.SqlDbType.Int).Value = textBoxCodigo.Text; 
 
@@ -93,10 +99,12 @@ namespace Bunker1._0
 
                 finally
                 {
-                    // This is the only close on this path. When textBoxCodigo is empty, the
-                    // connection opened by the order lookup is never closed here.
                     con.Close();
                 }
+            }
+            else
+            {
+                con.Close();
             }
         }
 
@@ -107,8 +115,8 @@ namespace Bunker1._0
 
         /// <summary>
         /// Releases the shown order in three steps on one connection: reduce stock, log the
-        /// release, delete the order. Each step has its own try, so a failure in one does not stop
-        /// the next.
+        /// release, delete the order. A failed stock update stops the release; the other two steps
+        /// each have their own try.
         /// </summary>
         private void BotaoLiberar_Click(object sender, EventArgs e)
         {
@@ -122,14 +130,17 @@ namespace Bunker1._0
             // missing-parameter error.
             if (textBoxSolicitado.Text != "" && textBoxDisponibilidade.Text != "")
             {
-                // Convert.ToInt16 limits both values to -32768..32767. Larger or decimal text
-                // throws here, outside any try.
-                int valor1 = Convert.ToInt16(textBoxSolicitado.Text);
-                int valor2 = Convert.ToInt16(textBoxDisponibilidade.Text);
+                double valor1 = Convert.ToDouble(textBoxSolicitado.Text);
+                double valor2 = Convert.ToDouble(textBoxDisponibilidade.Text);
 
-                // Example: available 10, requested 4, stored stock 6. No check stops the result
-                // from going negative.
-                int valor3 = valor2 - valor1;
+                // Example: available 10, requested 4, stored stock 6. More than the stock is refused.
+                double valor3 = valor2 - valor1;
+
+                if (valor3 < 0)
+                {
+                    MessageBox.Show("Quantidade indisponível!");
+                    return;
+                }
 
                 com1.Parameters.Add("@Quantidade", System.Data.SqlDbType.Float).Value = valor3.ToString(); //converter int e float
             }
@@ -143,9 +154,11 @@ namespace Bunker1._0
                 MessageBox.Show("Item liberado!");
             }
 
-            catch
+            catch (Exception x)
             {
-                
+                MessageBox.Show(x.Message);
+                con.Close();
+                return;
             }
 
             SqlCommand com2 = new SqlCommand("insert into Table_Pliberados(Pedido, Codigo, Descricao, Qsolicitada,Solicitante)values(@Pedido,@Codigo,@Descricao,@Qsolicitada,@Solicitante)", con);

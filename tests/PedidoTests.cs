@@ -32,8 +32,7 @@ namespace Bunker.Tests
         public void SaidaDeItem_LiberarLowersTheStock_LogsTheRelease_AndDeletesTheOrder()
         {
             int codigo = Db.Item("LUVA", 10, 3);
-            Db.Scalar("insert into Table_Pedidos(Codigo, Quantidade, Solicitante, UM) values(@p0, 4, 'JOAO', 'PARES')", codigo);
-            int npedido = (int)Db.Scalar("select max(Npedido) from Table_Pedidos");
+            int npedido = Pedir(codigo, 4);
             using (Comum comum = Ui.Start())
             {
                 Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
@@ -55,6 +54,31 @@ namespace Bunker.Tests
         }
 
         [Fact]
+        public void SaidaDeItem_Liberar_TakesLargeOrDecimalStock_RefusesMoreThanTheStock_AndStopsWhenTheStockUpdateFails()
+        {
+            using (Comum comum = Ui.Start())
+            {
+                Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
+                int areia = Db.Item("AREIA", 40000.5, 1);
+                Verificar(saida, Pedir(areia, 5));
+                Assert.Equal(new[] { "Item liberado!" }, Ui.Click(saida, "BotaoLiberar"));
+                Assert.Equal(39995.5, Db.Scalar("select Quantidade from Table_Itens where Codigo=@p0", areia));
+
+                int capacete = Db.Item("CAPACETE", 2, 40);
+                int npedido = Pedir(capacete, 5);
+                Verificar(saida, npedido);
+                Assert.Equal(new[] { "Quantidade indisponível!" }, Ui.Click(saida, "BotaoLiberar"));
+                Assert.Equal(2.0, Db.Scalar("select Quantidade from Table_Itens where Codigo=@p0", capacete));
+
+                Db.Scalar("update Table_Itens set Quantidade=null where Codigo=@p0", capacete);
+                Verificar(saida, npedido);
+                Assert.Single(Ui.Click(saida, "BotaoLiberar"));
+                Assert.Equal(1, Db.Scalar("select count(*) from Table_Pedidos where Npedido=@p0", npedido));
+                Assert.Equal(0, Db.Scalar("select count(*) from Table_Pliberados where Pedido=@p0", npedido));
+            }
+        }
+
+        [Fact]
         public void UnknownCodeOrOrderNumber_ShowsMessage()
         {
             using (Comum comum = Ui.Start())
@@ -64,10 +88,24 @@ namespace Bunker.Tests
                 Assert.Equal(new[] { "Informe um código válido!" }, Ui.Click(pedido, "BotaoVerifica"));
 
                 Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
+                Verificar(saida, Pedir(Db.Item("BOTA", 10, 50), 4));
                 Ui.Type(saida, "textBoxPedido", "999999");
                 Assert.Equal(new[] { "Nº de pedido inválido" }, Ui.Click(saida, "BotaoVerificar"));
+                Assert.Equal("", Ui.Get(saida, "textBoxCodigo").Text);
                 Assert.Equal("", Ui.Get(saida, "textBoxDescricao").Text);
             }
+        }
+
+        static int Pedir(int codigo, int quantidade)
+        {
+            Db.Scalar("insert into Table_Pedidos(Codigo, Quantidade, Solicitante, UM) values(@p0, @p1, 'JOAO', 'PARES')", codigo, quantidade);
+            return (int)Db.Scalar("select max(Npedido) from Table_Pedidos");
+        }
+
+        static void Verificar(Saida_De_Item saida, int npedido)
+        {
+            Ui.Type(saida, "textBoxPedido", npedido.ToString());
+            Assert.Empty(Ui.Click(saida, "BotaoVerificar"));
         }
     }
 }
