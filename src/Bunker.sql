@@ -47,14 +47,14 @@ CREATE TABLE Table_Usuarios (
     ID INT IDENTITY(1,1) PRIMARY KEY,
     Nome VARCHAR(100),
     Cargo VARCHAR(100),
-    Psenha VARCHAR(50),
-    Ssenha VARCHAR(50)
+    Psenha VARCHAR(100),
+    Ssenha VARCHAR(100)
 );
 
 CREATE TABLE Table_Financeiro (
     ID INT IDENTITY(1,1) PRIMARY KEY,
     Nome VARCHAR(100),
     Cargo VARCHAR(100),
-    Psenha VARCHAR(50),
-    Ssenha VARCHAR(50)
+    Psenha VARCHAR(100),
+    Ssenha VARCHAR(100)
 );

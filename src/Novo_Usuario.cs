@@ -104,10 +104,10 @@ namespace Bunker1._0
 			
 				command.Parameters.Add("@Nome",System.Data.SqlDbType.VarChar).Value = textBoxNome.Text;
 				command.Parameters.Add("@Cargo",System.Data.SqlDbType.VarChar).Value = textBoxCargo.Text;
-				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = textBoxPsenha.Text;
-				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = textBoxSsenha.Text;
+				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
+				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxSsenha.Text);
 
-				if(x == y & textBoxNome.Text != "")
+				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
 					try
 					{
@@ -159,10 +159,10 @@ namespace Bunker1._0
 			
 				command.Parameters.Add("@Nome",System.Data.SqlDbType.VarChar).Value = textBoxNome.Text;
 				command.Parameters.Add("@Cargo",System.Data.SqlDbType.VarChar).Value = textBoxCargo.Text;
-				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = textBoxPsenha.Text;
-				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = textBoxSsenha.Text;
+				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
+				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxSsenha.Text);
 
-				if(x == y & textBoxNome.Text != "")
+				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
 					try
 					{

@@ -16,17 +16,20 @@ namespace Bunker.Tests
             {
                 int id = Registrar(comum, escolha, "s3nha", "s3nha");
                 Assert.Equal(id, Db.Scalar("select max(ID) from " + tabela));
-                Assert.Equal("ANA", Db.Scalar("select Nome from " + tabela + " where ID=@p0 and Cargo='ALMOXARIFE' and Psenha='s3nha'", id));
+                Assert.Equal("ANA", Db.Scalar("select Nome from " + tabela + " where ID=@p0 and Cargo='ALMOXARIFE'", id));
+                Assert.Equal(0, Db.Scalar("select count(*) from " + tabela + " where ID=@p0 and (Psenha='s3nha' or Ssenha='s3nha')", id));
             }
         }
 
         [Fact]
-        public void NovoUsuario_PasswordsThatDiffer_ShowErroAoCadastrar()
+        public void NovoUsuario_PasswordsThatDifferOrFieldsLeftUntouched_ShowErroAoCadastrar()
         {
             using (Comum comum = Ui.Start())
             {
                 object antes = Db.Scalar("select count(*) from Table_Usuarios");
                 Novo_Usuario usuario = Ui.Open<Novo_Usuario>(comum, "BotaoNovoUsuario");
+                Ui.Type(usuario, "comboBoxEscolha", "ESTOQUE");
+                Assert.Equal(new[] { "Erro ao cadastrar!" }, Ui.Click(usuario, "BotaoRegistrar"));
                 Preencher(usuario, "ESTOQUE", "s3nha", "outra");
                 Assert.Equal(new[] { "Erro ao cadastrar!" }, Ui.Click(usuario, "BotaoRegistrar"));
                 Assert.Equal(antes, Db.Scalar("select count(*) from Table_Usuarios"));
