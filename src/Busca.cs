@@ -98,7 +98,8 @@ namespace Bunker1._0
 
 		private void TextBoxValor_TextChanged(object sender, System.EventArgs e)
 		{
-			textBoxValor.Text = Convert.ToDouble(textBoxValor.Text).ToString("N2");
+			if(textBoxValor.Text != "")
+				textBoxValor.Text = Convert.ToDouble(textBoxValor.Text).ToString("N2");
 		}
 
 		private void Busca_Load(object sender, System.EventArgs e)

@@ -123,9 +123,9 @@ namespace Bunker1._0
             cadastra.Parameters.Add("@UM", SqlDbType.VarChar).Value = textUM.Text;
 
 
-            // Every field must be non-empty; otherwise the click does nothing. The placeholder
-            // texts left after a save or clear are not empty and pass this check.
-            if (TextBoxCodigo.Text != "" & textUM.Text != "" & textquantidade.Text != "" & textsolicitante.Text != "")
+            // Every field must be non-empty and the unit and requester past their placeholders;
+            // otherwise the click does nothing.
+            if (TextBoxCodigo.Text != "" & textUM.Text != "" & textquantidade.Text != "" & textsolicitante.Text != "" & textUM.Text != "UM" & textsolicitante.Text != "SOLICITANTE")
             {
                 try
                 {
@@ -181,6 +181,10 @@ namespace Bunker1._0
                 {
                     MessageBox.Show("Informe um código válido");
 
+                }
+                finally
+                {
+                    minhaconexao.Close();
                 }
             }
         }
@@ -503,8 +507,9 @@ namespace Bunker1._0
         private void TextBoxValor_TextChanged(object sender, EventArgs e)
         {
             // Reassigning Text raises this event again; the second pass gets the same "N2" string
-            // back. Text that does not parse as a number, including an empty price, throws here.
-            textBoxValor.Text = Convert.ToDouble(textBoxValor.Text).ToString("N2");
+            // back. An empty price stays empty; other text that does not parse as a number throws.
+            if (textBoxValor.Text != "")
+                textBoxValor.Text = Convert.ToDouble(textBoxValor.Text).ToString("N2");
         }
 
     }

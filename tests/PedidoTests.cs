@@ -25,6 +25,11 @@ namespace Bunker.Tests
                 int npedido = (int)Db.Scalar("select max(Npedido) from Table_Pedidos");
                 Assert.Equal(npedido.ToString(), Ui.Get(pedido, "textpedido").Text);
                 Assert.Equal(1, Db.Scalar("select count(*) from Table_Pedidos where Npedido=@p0 and Codigo=@p1 and Quantidade=3 and Solicitante='MARIA' and UM='UNIDADE'", npedido, codigo));
+
+                Ui.Type(pedido, "TextBoxCodigo", codigo.ToString());
+                Ui.Type(pedido, "textquantidade", "2");
+                Assert.Empty(Ui.Click(pedido, "BotaoSalvar"));
+                Assert.Equal(npedido, Db.Scalar("select max(Npedido) from Table_Pedidos"));
             }
         }
 
