@@ -63,17 +63,17 @@ namespace Bunker1._0
         }
 
         /// <summary>
-        /// Every click clears the box, including text the user has already typed.
+        /// A click clears the placeholder; text the user has typed stays.
         /// </summary>
         private void TextBoxDescricao_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxDescricao.Clear();
+            if (textBoxDescricao.ForeColor == Color.Silver) textBoxDescricao.Clear();
            textBoxDescricao.ForeColor = Color.Black;
         }
 
         private void TextBoxQuantidade_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxQuantidade.Clear();
+            if (textBoxQuantidade.ForeColor == Color.Silver) textBoxQuantidade.Clear();
             textBoxQuantidade.ForeColor = Color.Black;
         }
 
@@ -90,25 +90,25 @@ namespace Bunker1._0
 
         private void TextBoxFabricante_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxFabricante.Clear();
+            if (textBoxFabricante.ForeColor == Color.Silver) textBoxFabricante.Clear();
             textBoxFabricante.ForeColor = Color.Black;
         }
 
         private void TextBoxendreco_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxendreco.Clear();
+            if (textBoxendreco.ForeColor == Color.Silver) textBoxendreco.Clear();
             textBoxendreco.ForeColor = Color.Black;
         }
 
         private void TextBoxQtmin_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxQtmin.Clear();
+            if (textBoxQtmin.ForeColor == Color.Silver) textBoxQtmin.Clear();
             textBoxQtmin.ForeColor = Color.Black;
         }
 
         private void TextBoxValor_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxValor.Clear();
+            if (textBoxValor.ForeColor == Color.Silver) textBoxValor.Clear();
             textBoxValor.ForeColor = Color.Black;
         }
 
@@ -162,10 +162,9 @@ namespace Bunker1._0
             cmdinsert.Parameters.Add("@Valor", SqlDbType.Float).Value = textBoxValor.Text;
             
             
-            // Only emptiness is checked, so placeholder text such as "DESCRIÇÃO" or "00" counts as
-            // filled in. Supplier, manufacturer, location, minimum stock and price are not checked
-            // at all.
-            if ((this.textBoxDescricao.Text != "" && this.comboBoxCategoria.Text != "")
+            // Emptiness is checked, and the description must be past its placeholder. Supplier,
+            // manufacturer, location, minimum stock and price are not checked at all.
+            if ((this.textBoxDescricao.Text != "" && this.textBoxDescricao.Text != "DESCRIÇÃO" && this.comboBoxCategoria.Text != "")
                 && (this.comboBoxUM.Text != "" && this.textBoxQuantidade.Text != ""))
             {
                 try

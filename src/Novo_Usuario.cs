@@ -82,13 +82,13 @@ namespace Bunker1._0
 
 		private void TextBoxNome_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			textBoxNome.Clear();
+			if(textBoxNome.ForeColor == Color.Silver) textBoxNome.Clear();
 			textBoxNome.ForeColor = Color.Black;
 		}
 
 		private void TextBoxCargo_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			textBoxCargo.Clear();
+			if(textBoxCargo.ForeColor == Color.Silver) textBoxCargo.Clear();
 			textBoxCargo.ForeColor = Color.Black;
 		}
 
