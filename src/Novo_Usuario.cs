@@ -105,7 +105,7 @@ namespace Bunker1._0
 				command.Parameters.Add("@Nome",System.Data.SqlDbType.VarChar).Value = textBoxNome.Text;
 				command.Parameters.Add("@Cargo",System.Data.SqlDbType.VarChar).Value = textBoxCargo.Text;
 				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
-				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxSsenha.Text);
+				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = command.Parameters["@Psenha"].Value; // inserted only when both passwords match
 
 				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
@@ -160,7 +160,7 @@ namespace Bunker1._0
 				command.Parameters.Add("@Nome",System.Data.SqlDbType.VarChar).Value = textBoxNome.Text;
 				command.Parameters.Add("@Cargo",System.Data.SqlDbType.VarChar).Value = textBoxCargo.Text;
 				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
-				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxSsenha.Text);
+				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = command.Parameters["@Psenha"].Value; // inserted only when both passwords match
 
 				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
