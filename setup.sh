@@ -19,8 +19,12 @@ grep -q "db-server.example" /etc/hosts ||
     echo "127.0.0.1 db-server.example servidor.example dbserver.example dbhost.example" >> /etc/hosts
 
 # Display.
-[ -S /tmp/.X11-unix/X99 ] || (Xvfb :99 -screen 0 1024x768x24 >/dev/null 2>&1 &)
-for i in $(seq 1 30); do [ -S /tmp/.X11-unix/X99 ] && break; sleep 1; done
+x_up() { python3 -c "import socket; socket.socket(socket.AF_UNIX).connect('/tmp/.X11-unix/X99')" 2>/dev/null; }
+if ! x_up; then
+    rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock   # left by an Xvfb that is gone
+    (Xvfb :99 -screen 0 1024x768x24 >/dev/null 2>&1 &)
+fi
+for i in $(seq 1 30); do x_up && break; sleep 1; done
 
 # Printer: a cups-pdf queue named PDF, the default; a printed page lands in ~/PDF.
 lpstat -r 2>/dev/null | grep -q "is running" || cupsd
