@@ -41,8 +41,7 @@ namespace Bunker.Tests
             using (Comum comum = Ui.Start())
             {
                 Saida_De_Item saida = Ui.Open<Saida_De_Item>(comum, "BotaoSaida");
-                Ui.Type(saida, "textBoxPedido", npedido.ToString());
-                Assert.Empty(Ui.Click(saida, "BotaoVerificar"));
+                Verificar(saida, npedido);
                 Assert.Equal(codigo.ToString(), Ui.Get(saida, "textBoxCodigo").Text);
                 Assert.Equal("4", Ui.Get(saida, "textBoxSolicitado").Text);
                 Assert.Equal("JOAO", Ui.Get(saida, "textBoxSolicitante").Text);
