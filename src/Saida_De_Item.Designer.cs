@@ -26,7 +26,7 @@ namespace Bunker1._0
             this.textBoxLocalizacao = new System.Windows.Forms.TextBox();
             this.BotaoVerificar = new System.Windows.Forms.Button();
             this.BotaoLiberar = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.BotaoCancelar = new System.Windows.Forms.Button();
             this.textBoxSolicitante = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -156,19 +156,19 @@ namespace Bunker1._0
             this.BotaoLiberar.UseVisualStyleBackColor = false;
             this.BotaoLiberar.Click += new System.EventHandler(this.BotaoLiberar_Click);
             // 
-            // button3
+            // BotaoCancelar
             // 
-            this.button3.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.button3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(42)))), ((int)(((byte)(98)))));
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.ForeColor = System.Drawing.Color.White;
-            this.button3.Location = new System.Drawing.Point(570, 429);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(80, 25);
-            this.button3.TabIndex = 11;
-            this.button3.Text = "CANCELAR";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.Button3_Click);
+            this.BotaoCancelar.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.BotaoCancelar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(42)))), ((int)(((byte)(98)))));
+            this.BotaoCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BotaoCancelar.ForeColor = System.Drawing.Color.White;
+            this.BotaoCancelar.Location = new System.Drawing.Point(570, 429);
+            this.BotaoCancelar.Name = "BotaoCancelar";
+            this.BotaoCancelar.Size = new System.Drawing.Size(80, 25);
+            this.BotaoCancelar.TabIndex = 11;
+            this.BotaoCancelar.Text = "CANCELAR";
+            this.BotaoCancelar.UseVisualStyleBackColor = false;
+            this.BotaoCancelar.Click += new System.EventHandler(this.BotaoCancelar_Click);
             // 
             // textBoxSolicitante
             // 
@@ -188,7 +188,7 @@ namespace Bunker1._0
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Controls.Add(this.textBoxSolicitante);
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.BotaoCancelar);
             this.Controls.Add(this.BotaoLiberar);
             this.Controls.Add(this.BotaoVerificar);
             this.Controls.Add(this.textBoxLocalizacao);
@@ -219,7 +219,7 @@ namespace Bunker1._0
         private System.Windows.Forms.TextBox textBoxLocalizacao;
         private System.Windows.Forms.Button BotaoVerificar;
         private System.Windows.Forms.Button BotaoLiberar;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button BotaoCancelar;
         private System.Windows.Forms.TextBox textBoxSolicitante;
     }
 }

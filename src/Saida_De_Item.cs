@@ -108,7 +108,7 @@ namespace Bunker1._0
             }
         }
 
-        private void Button3_Click(object sender, EventArgs e)
+        private void BotaoCancelar_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -130,19 +130,19 @@ namespace Bunker1._0
             // missing-parameter error.
             if (textBoxSolicitado.Text != "" && textBoxDisponibilidade.Text != "")
             {
-                double valor1 = Convert.ToDouble(textBoxSolicitado.Text);
-                double valor2 = Convert.ToDouble(textBoxDisponibilidade.Text);
+                double solicitado = Convert.ToDouble(textBoxSolicitado.Text);
+                double disponivel = Convert.ToDouble(textBoxDisponibilidade.Text);
 
                 // Example: available 10, requested 4, stored stock 6. More than the stock is refused.
-                double valor3 = valor2 - valor1;
+                double restante = disponivel - solicitado;
 
-                if (valor3 < 0)
+                if (restante < 0)
                 {
                     MessageBox.Show("Quantidade indisponível!");
                     return;
                 }
 
-                com1.Parameters.Add("@Quantidade", System.Data.SqlDbType.Float).Value = valor3.ToString(); //converter int e float
+                com1.Parameters.Add("@Quantidade", System.Data.SqlDbType.Float).Value = restante.ToString(); //converter int e float
             }
 
             try
