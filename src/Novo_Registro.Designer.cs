@@ -20,7 +20,7 @@ namespace Bunker1._0
             this.textBoxDescricao = new System.Windows.Forms.TextBox();
             this.textBoxQuantidade = new System.Windows.Forms.TextBox();
             this.textBoxFabricante = new System.Windows.Forms.TextBox();
-            this.textBoxendreco = new System.Windows.Forms.TextBox();
+            this.textBoxEndereco = new System.Windows.Forms.TextBox();
             this.comboBoxCategoria = new System.Windows.Forms.ComboBox();
             this.BotaoSalvar = new System.Windows.Forms.Button();
             this.BotaoLimpar = new System.Windows.Forms.Button();
@@ -28,7 +28,7 @@ namespace Bunker1._0
             this.comboBoxUM = new System.Windows.Forms.ComboBox();
             this.textBoxQtmin = new System.Windows.Forms.TextBox();
             this.textBoxValor = new System.Windows.Forms.TextBox();
-            this.textBoxFornecedor = new System.Windows.Forms.ComboBox();
+            this.comboBoxFornecedor = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
             // 
             // label1
@@ -88,16 +88,16 @@ namespace Bunker1._0
             this.textBoxFabricante.TabIndex = 5;
             this.textBoxFabricante.MouseClick += new System.Windows.Forms.MouseEventHandler(this.TextBoxFabricante_MouseClick);
             // 
-            // textBoxendreco
+            // textBoxEndereco
             // 
-            this.textBoxendreco.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.textBoxendreco.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBoxendreco.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.textBoxendreco.Location = new System.Drawing.Point(140, 346);
-            this.textBoxendreco.Name = "textBoxendreco";
-            this.textBoxendreco.Size = new System.Drawing.Size(500, 20);
-            this.textBoxendreco.TabIndex = 6;
-            this.textBoxendreco.MouseClick += new System.Windows.Forms.MouseEventHandler(this.TextBoxendreco_MouseClick);
+            this.textBoxEndereco.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.textBoxEndereco.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxEndereco.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.textBoxEndereco.Location = new System.Drawing.Point(140, 346);
+            this.textBoxEndereco.Name = "textBoxEndereco";
+            this.textBoxEndereco.Size = new System.Drawing.Size(500, 20);
+            this.textBoxEndereco.TabIndex = 6;
+            this.textBoxEndereco.MouseClick += new System.Windows.Forms.MouseEventHandler(this.TextBoxEndereco_MouseClick);
             // 
             // comboBoxCategoria
             // 
@@ -195,14 +195,14 @@ namespace Bunker1._0
             this.textBoxValor.TabIndex = 13;
             this.textBoxValor.MouseClick += new System.Windows.Forms.MouseEventHandler(this.TextBoxValor_MouseClick);
             // 
-            // textBoxFornecedor
+            // comboBoxFornecedor
             // 
-            this.textBoxFornecedor.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.textBoxFornecedor.FormattingEnabled = true;
-            this.textBoxFornecedor.Location = new System.Drawing.Point(140, 228);
-            this.textBoxFornecedor.Name = "textBoxFornecedor";
-            this.textBoxFornecedor.Size = new System.Drawing.Size(500, 21);
-            this.textBoxFornecedor.TabIndex = 14;
+            this.comboBoxFornecedor.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.comboBoxFornecedor.FormattingEnabled = true;
+            this.comboBoxFornecedor.Location = new System.Drawing.Point(140, 228);
+            this.comboBoxFornecedor.Name = "comboBoxFornecedor";
+            this.comboBoxFornecedor.Size = new System.Drawing.Size(500, 21);
+            this.comboBoxFornecedor.TabIndex = 14;
             // 
             // Novo_Registro
             // 
@@ -210,7 +210,7 @@ namespace Bunker1._0
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(800, 550);
-            this.Controls.Add(this.textBoxFornecedor);
+            this.Controls.Add(this.comboBoxFornecedor);
             this.Controls.Add(this.textBoxValor);
             this.Controls.Add(this.textBoxQtmin);
             this.Controls.Add(this.comboBoxUM);
@@ -218,7 +218,7 @@ namespace Bunker1._0
             this.Controls.Add(this.BotaoLimpar);
             this.Controls.Add(this.BotaoSalvar);
             this.Controls.Add(this.comboBoxCategoria);
-            this.Controls.Add(this.textBoxendreco);
+            this.Controls.Add(this.textBoxEndereco);
             this.Controls.Add(this.textBoxFabricante);
             this.Controls.Add(this.textBoxQuantidade);
             this.Controls.Add(this.textBoxDescricao);
@@ -238,7 +238,7 @@ namespace Bunker1._0
         private System.Windows.Forms.TextBox textBoxDescricao;
         private System.Windows.Forms.TextBox textBoxQuantidade;
         private System.Windows.Forms.TextBox textBoxFabricante;
-        private System.Windows.Forms.TextBox textBoxendreco;
+        private System.Windows.Forms.TextBox textBoxEndereco;
         private System.Windows.Forms.ComboBox comboBoxCategoria;
         private System.Windows.Forms.Button BotaoSalvar;
         private System.Windows.Forms.Button BotaoLimpar;
@@ -246,6 +246,6 @@ namespace Bunker1._0
         private System.Windows.Forms.ComboBox comboBoxUM;
         private System.Windows.Forms.TextBox textBoxQtmin;
         private System.Windows.Forms.TextBox textBoxValor;
-        private System.Windows.Forms.ComboBox textBoxFornecedor;
+        private System.Windows.Forms.ComboBox comboBoxFornecedor;
     }
 }

@@ -17,17 +17,17 @@ namespace Bunker1._0
             // If Open or Fill throws, the exception leaves the constructor, the form is never
             // created, and Close below is not reached.
             conexao.Open();
-            SqlCommand cmdx = new SqlCommand("select * from Table_Fornecedor", conexao);
-            SqlDataAdapter da = new SqlDataAdapter(cmdx);
-            DataTable d = new DataTable();
-            d.Clear();
+            SqlCommand cmdselect = new SqlCommand("select * from Table_Fornecedor", conexao);
+            SqlDataAdapter da = new SqlDataAdapter(cmdselect);
+            DataTable tabela = new DataTable();
+            tabela.Clear();
             // The DataSource is cleared before filling so the combo rebinds to the new table.
-            textBoxFornecedor.DataSource = null;
-            da.Fill(d);
-            textBoxFornecedor.DataSource = d;
+            comboBoxFornecedor.DataSource = null;
+            da.Fill(tabela);
+            comboBoxFornecedor.DataSource = tabela;
             // The Table_Fornecedor table must have a "Nome" column. The combo's Text, which is
             // saved as Fornecedor, is this displayed name.
-            textBoxFornecedor.DisplayMember = "Nome";
+            comboBoxFornecedor.DisplayMember = "Nome";
             conexao.Close();
         }
 
@@ -52,8 +52,8 @@ namespace Bunker1._0
             textBoxFabricante.Text = "FABRICANTE";
             textBoxFabricante.ForeColor = Color.Silver;
 
-            textBoxendreco.Text = "LOCALIZAÇÃO";
-            textBoxendreco.ForeColor = Color.Silver;
+            textBoxEndereco.Text = "LOCALIZAÇÃO";
+            textBoxEndereco.ForeColor = Color.Silver;
 
             textBoxQtmin.Text = "EST.MIN";
             textBoxQtmin.ForeColor = Color.Silver;
@@ -83,9 +83,9 @@ namespace Bunker1._0
         /// The supplier is not cleared on click, so the bound selection is kept and only the colour
         /// changes.
         /// </summary>
-        private void TextBoxFornecedor_MouseClick(object sender, MouseEventArgs e)
+        private void ComboBoxFornecedor_MouseClick(object sender, MouseEventArgs e)
         {
-            textBoxFornecedor.ForeColor = Color.Black;
+            comboBoxFornecedor.ForeColor = Color.Black;
         }
 
         private void TextBoxFabricante_MouseClick(object sender, MouseEventArgs e)
@@ -94,10 +94,10 @@ namespace Bunker1._0
             textBoxFabricante.ForeColor = Color.Black;
         }
 
-        private void TextBoxendreco_MouseClick(object sender, MouseEventArgs e)
+        private void TextBoxEndereco_MouseClick(object sender, MouseEventArgs e)
         {
-            if (textBoxendreco.ForeColor == Color.Silver) textBoxendreco.Clear();
-            textBoxendreco.ForeColor = Color.Black;
+            if (textBoxEndereco.ForeColor == Color.Silver) textBoxEndereco.Clear();
+            textBoxEndereco.ForeColor = Color.Black;
         }
 
         private void TextBoxQtmin_MouseClick(object sender, MouseEventArgs e)
@@ -126,11 +126,11 @@ namespace Bunker1._0
             textBoxFabricante.Text = "FABRICANTE";
             textBoxFabricante.ForeColor = Color.Silver;
 
-            textBoxFornecedor.Text = "FORNECEDOR";
-            textBoxFornecedor.ForeColor = Color.Silver;
+            comboBoxFornecedor.Text = "FORNECEDOR";
+            comboBoxFornecedor.ForeColor = Color.Silver;
 
-            textBoxendreco.Text = "LOCALIZAÇÃO";
-            textBoxendreco.ForeColor = Color.Silver;
+            textBoxEndereco.Text = "LOCALIZAÇÃO";
+            textBoxEndereco.ForeColor = Color.Silver;
 
             textBoxQtmin.Text = "EST.MIN";
             textBoxQtmin.ForeColor = Color.Silver;
@@ -156,9 +156,9 @@ namespace Bunker1._0
             cmdinsert.Parameters.Add("@Quantidade", SqlDbType.Float).Value = textBoxQuantidade.Text;
             cmdinsert.Parameters.Add("@EstoqueMin", SqlDbType.Float).Value = textBoxQtmin.Text;
             cmdinsert.Parameters.Add("@UM", SqlDbType.Text).Value = comboBoxUM.Text;
-            cmdinsert.Parameters.Add("@Fornecedor", SqlDbType.VarChar).Value = textBoxFornecedor.Text;
+            cmdinsert.Parameters.Add("@Fornecedor", SqlDbType.VarChar).Value = comboBoxFornecedor.Text;
             cmdinsert.Parameters.Add("@Fabricante", SqlDbType.VarChar).Value = textBoxFabricante.Text;
-            cmdinsert.Parameters.Add("@Endereco", SqlDbType.VarChar).Value = textBoxendreco.Text;
+            cmdinsert.Parameters.Add("@Endereco", SqlDbType.VarChar).Value = textBoxEndereco.Text;
             cmdinsert.Parameters.Add("@Valor", SqlDbType.Float).Value = textBoxValor.Text;
             
             
@@ -183,11 +183,11 @@ namespace Bunker1._0
                     textBoxFabricante.Text = "FABRICANTE";
                     textBoxFabricante.ForeColor = Color.Silver;
 
-                    textBoxFornecedor.Text = "FORNECEDOR";
-                    textBoxFornecedor.ForeColor = Color.Silver;
+                    comboBoxFornecedor.Text = "FORNECEDOR";
+                    comboBoxFornecedor.ForeColor = Color.Silver;
 
-                    textBoxendreco.Text = "LOCALIZAÇÃO";
-                    textBoxendreco.ForeColor = Color.Silver;
+                    textBoxEndereco.Text = "LOCALIZAÇÃO";
+                    textBoxEndereco.ForeColor = Color.Silver;
 
                     textBoxQtmin.Text = "EST.MIN";
                     textBoxQtmin.ForeColor = Color.Silver;

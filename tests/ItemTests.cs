@@ -16,7 +16,7 @@ namespace Bunker.Tests
             using (Comum comum = Ui.Start())
             {
                 Novo_Registro registro = Ui.Open<Novo_Registro>(comum, "BotaoNovoRegistro");
-                ComboBox fornecedores = (ComboBox)Ui.Get(registro, "textBoxFornecedor");
+                ComboBox fornecedores = (ComboBox)Ui.Get(registro, "comboBoxFornecedor");
                 fornecedores.SelectedIndex = fornecedores.FindStringExact(fornecedor);
                 Ui.Type(registro, "textBoxDescricao", "CANETA AZUL");
                 Ui.Type(registro, "comboBoxCategoria", "ESCRITÓRIO");
@@ -24,7 +24,7 @@ namespace Bunker.Tests
                 Ui.Type(registro, "textBoxQtmin", "10");
                 Ui.Type(registro, "comboBoxUM", "UNIDADE");
                 Ui.Type(registro, "textBoxFabricante", "BIC");
-                Ui.Type(registro, "textBoxendreco", "B2");
+                Ui.Type(registro, "textBoxEndereco", "B2");
                 Ui.Type(registro, "textBoxValor", 1.5.ToString());
 
                 Assert.Equal(new[] { "Item adicionado com sucesso!" }, Ui.Click(registro, "BotaoSalvar"));
@@ -74,7 +74,7 @@ namespace Bunker.Tests
                 Ui.Click(registro, "BotaoLimpar");
                 Assert.Equal("DESCRIÇÃO", Ui.Get(registro, "textBoxDescricao").Text);
                 Assert.Equal("00", Ui.Get(registro, "textBoxQuantidade").Text);
-                Assert.Equal("FORNECEDOR", Ui.Get(registro, "textBoxFornecedor").Text);
+                Assert.Equal("FORNECEDOR", Ui.Get(registro, "comboBoxFornecedor").Text);
                 Assert.Equal("0,00 R$", Ui.Get(registro, "textBoxValor").Text);
             }
         }
