@@ -50,35 +50,35 @@ namespace Bunker1._0
 
 		private void BotaoBuscar_Click(object sender, System.EventArgs e)
 		{
-			SqlConnection mysqlConn = new SqlConnection("Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=Bunker;Data Source=servidor.example\\SQLEXPRESS");
+			SqlConnection sqlConn = new SqlConnection("Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=Bunker;Data Source=servidor.example\\SQLEXPRESS");
 
-			SqlCommand mysqlCmd1 = new SqlCommand("select * from Table_Itens where Codigo=@Codigo",mysqlConn);
+			SqlCommand sqlCmd = new SqlCommand("select * from Table_Itens where Codigo=@Codigo",sqlConn);
 			
-			mysqlCmd1.Parameters.Add("@Codigo",System.Data.SqlDbType.Int).Value=textBoxCodigo.Text;
+			sqlCmd.Parameters.Add("@Codigo",System.Data.SqlDbType.Int).Value=textBoxCodigo.Text;
 
 			if(textBoxCodigo.Text != "")
 			{
 				try
 				{
-					mysqlConn.Open();
-					SqlDataReader mysqlReader =mysqlCmd1.ExecuteReader();
-					if(!mysqlReader.HasRows)
+					sqlConn.Open();
+					SqlDataReader sqlReader =sqlCmd.ExecuteReader();
+					if(!sqlReader.HasRows)
 					{
 						throw new Exception("Informe um código válido!");
 					}
 
-					mysqlReader.Read();
+					sqlReader.Read();
 
 					{
-						textBoxDescricao.Text=Convert.ToString(mysqlReader["Descricao"]);
-						textBoxQuantidade.Text=Convert.ToString(mysqlReader["Quantidade"]);
-						textBoxCategoria.Text=Convert.ToString(mysqlReader["Categoria"]);
-						textBoxUm.Text=Convert.ToString(mysqlReader["UM"]);
-						textBoxValor.Text=Convert.ToString(mysqlReader["Valor"]);
-						textBoxFabricante.Text=Convert.ToString(mysqlReader["Fabricante"]);
-						textBoxFornecedor.Text=Convert.ToString(mysqlReader["Fornecedor"]);
-						textBoxLocalizacao.Text=Convert.ToString(mysqlReader["Endereco"]);
-						mysqlReader.Close();
+						textBoxDescricao.Text=Convert.ToString(sqlReader["Descricao"]);
+						textBoxQuantidade.Text=Convert.ToString(sqlReader["Quantidade"]);
+						textBoxCategoria.Text=Convert.ToString(sqlReader["Categoria"]);
+						textBoxUm.Text=Convert.ToString(sqlReader["UM"]);
+						textBoxValor.Text=Convert.ToString(sqlReader["Valor"]);
+						textBoxFabricante.Text=Convert.ToString(sqlReader["Fabricante"]);
+						textBoxFornecedor.Text=Convert.ToString(sqlReader["Fornecedor"]);
+						textBoxLocalizacao.Text=Convert.ToString(sqlReader["Endereco"]);
+						sqlReader.Close();
 					}
 				}
 
@@ -89,7 +89,7 @@ namespace Bunker1._0
 
 				finally
 				{
-					mysqlConn.Close();
+					sqlConn.Close();
 				}
 	
 			}
