@@ -21,7 +21,7 @@ namespace Bunker1._0
             this.fechar = new System.Windows.Forms.Button();
             this.textBoxFabricante = new System.Windows.Forms.TextBox();
             this.textBoxDisponivel = new System.Windows.Forms.TextBox();
-            this.textBoxValor = new System.Windows.Forms.TextBox();
+            this.textBoxUm = new System.Windows.Forms.TextBox();
             this.textBoxSolicitante = new System.Windows.Forms.TextBox();
             this.BotaoEnviar = new System.Windows.Forms.Button();
             this.BotaoVoltar = new System.Windows.Forms.Button();
@@ -94,16 +94,16 @@ namespace Bunker1._0
             this.textBoxDisponivel.Size = new System.Drawing.Size(80, 20);
             this.textBoxDisponivel.TabIndex = 5;
             // 
-            // textBoxValor
+            // textBoxUm
             // 
-            this.textBoxValor.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.textBoxValor.BackColor = System.Drawing.Color.White;
-            this.textBoxValor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBoxValor.Location = new System.Drawing.Point(377, 154);
-            this.textBoxValor.Name = "textBoxValor";
-            this.textBoxValor.ReadOnly = true;
-            this.textBoxValor.Size = new System.Drawing.Size(130, 20);
-            this.textBoxValor.TabIndex = 6;
+            this.textBoxUm.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.textBoxUm.BackColor = System.Drawing.Color.White;
+            this.textBoxUm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxUm.Location = new System.Drawing.Point(377, 154);
+            this.textBoxUm.Name = "textBoxUm";
+            this.textBoxUm.ReadOnly = true;
+            this.textBoxUm.Size = new System.Drawing.Size(130, 20);
+            this.textBoxUm.TabIndex = 6;
             // 
             // textBoxSolicitante
             // 
@@ -162,7 +162,7 @@ namespace Bunker1._0
             this.Controls.Add(this.BotaoVoltar);
             this.Controls.Add(this.BotaoEnviar);
             this.Controls.Add(this.textBoxSolicitante);
-            this.Controls.Add(this.textBoxValor);
+            this.Controls.Add(this.textBoxUm);
             this.Controls.Add(this.textBoxDisponivel);
             this.Controls.Add(this.textBoxFabricante);
             this.Controls.Add(this.fechar);
@@ -183,7 +183,7 @@ namespace Bunker1._0
         private System.Windows.Forms.Button fechar;
         private System.Windows.Forms.TextBox textBoxFabricante;
         private System.Windows.Forms.TextBox textBoxDisponivel;
-        private System.Windows.Forms.TextBox textBoxValor;
+        private System.Windows.Forms.TextBox textBoxUm;
         private System.Windows.Forms.TextBox textBoxSolicitante;
         private System.Windows.Forms.Button BotaoEnviar;
         private System.Windows.Forms.Button BotaoVoltar;

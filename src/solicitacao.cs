@@ -39,8 +39,7 @@ namespace Bunker1._0
                 textBoxDescricao.Text = Convert.ToString(dr["Descricao"]);
                 textBoxFabricante.Text = Convert.ToString(dr["Fabricante"]);
                 textBoxDisponivel.Text = Convert.ToString(dr["Quantidade"]);
-                // The UM column is displayed in textBoxValor.
-                textBoxValor.Text = Convert.ToString(dr["UM"]);
+                textBoxUm.Text = Convert.ToString(dr["UM"]);
                 dr.Close();
             }
 
@@ -102,8 +101,8 @@ namespace Bunker1._0
                            // The cast assumes max() returns an int. An empty table yields DBNull,
                            // and the cast throws into the inner catch after the request has
                            // already been filed.
-                           int  a = (int)com1.ExecuteScalar();
-                            textBoxPedido.Text = a.ToString(); 
+                           int numero = (int)com1.ExecuteScalar();
+                            textBoxPedido.Text = numero.ToString(); 
                         }
 
                         catch(Exception x)
