@@ -96,9 +96,6 @@ namespace Bunker1._0
 		{
 			if(comboBoxEscolha.Text == "ESTOQUE")
 			{
-				String x = textBoxPsenha.Text;
-				String y = textBoxSsenha.Text;
-
 				SqlCommand command = new SqlCommand("insert into Table_Usuarios(Nome, Cargo, Psenha, Ssenha)" +
 					"values(@Nome,@Cargo,@Psenha,@Ssenha)",conexao);
 			
@@ -107,7 +104,7 @@ namespace Bunker1._0
 				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
 				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = command.Parameters["@Psenha"].Value; // inserted only when both passwords match
 
-				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
+				if(textBoxPsenha.Text == textBoxSsenha.Text & textBoxPsenha.Text != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
 					try
 					{
@@ -124,16 +121,16 @@ namespace Bunker1._0
 								int id = (int) comando.ExecuteScalar();
 								textBoxId.Text = id.ToString();
 							} 
-							catch (Exception glen)
+							catch (Exception ex)
 							{
-								MessageBox.Show(glen.Message);
+								MessageBox.Show(ex.Message);
 							}
 						}
 
 					}
-					catch(Exception a)
+					catch(Exception ex)
 					{
-						MessageBox.Show(a.Message);
+						MessageBox.Show(ex.Message);
 					}
 					finally
 					{
@@ -151,9 +148,6 @@ namespace Bunker1._0
 
 			if(comboBoxEscolha.Text == "FINANCAS")
 			{
-				String x = textBoxPsenha.Text;
-				String y = textBoxSsenha.Text;
-
 				SqlCommand command = new SqlCommand("insert into Table_Financeiro(Nome, Cargo, Psenha, Ssenha)" +
 					"values(@Nome,@Cargo,@Psenha,@Ssenha)",conexao);
 			
@@ -162,7 +156,7 @@ namespace Bunker1._0
 				command.Parameters.Add("@Psenha",System.Data.SqlDbType.VarChar).Value = Login.Hash(textBoxPsenha.Text);
 				command.Parameters.Add("@Ssenha",System.Data.SqlDbType.VarChar).Value = command.Parameters["@Psenha"].Value; // inserted only when both passwords match
 
-				if(x == y & x != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
+				if(textBoxPsenha.Text == textBoxSsenha.Text & textBoxPsenha.Text != "" & textBoxNome.Text != "" & textBoxNome.Text != "NOME")
 				{
 					try
 					{
@@ -179,16 +173,16 @@ namespace Bunker1._0
 								int id = (int) comando.ExecuteScalar();
 								textBoxId.Text = id.ToString();
 							} 
-							catch (Exception glen)
+							catch (Exception ex)
 							{
-								MessageBox.Show(glen.Message);
+								MessageBox.Show(ex.Message);
 							}
 						}
 
 					}
-					catch(Exception a)
+					catch(Exception ex)
 					{
-						MessageBox.Show(a.Message);
+						MessageBox.Show(ex.Message);
 					}
 					finally
 					{
