@@ -151,8 +151,8 @@ namespace Bunker1._0
                         {
                             // If max returns DBNull, the cast throws and the message is shown; the
                             // fields below are still reset.
-                            int Codigo = (int)comm.ExecuteScalar();
-                            textpedido.Text = Codigo.ToString();
+                            int Npedido = (int)comm.ExecuteScalar();
+                            textpedido.Text = Npedido.ToString();
                         }
                         catch (Exception ex)
                         {
