@@ -101,15 +101,12 @@ namespace Bunker1._0
 
                     // Multiplicação para saber o valor total.
 
-                    string valor = textBoxValor.Text;
-                    string quantidade = textBoxQuantidade.Text;
-
                     // Both parses use the current culture, the same one Convert.ToString used to
                     // write the values, so the decimal separator matches.
-                    decimal valor1 = decimal.Parse(valor);
-                    decimal quantidade1 = decimal.Parse(quantidade);
+                    decimal valor = decimal.Parse(textBoxValor.Text);
+                    decimal quantidade = decimal.Parse(textBoxQuantidade.Text);
 
-                    decimal result = valor1 * quantidade1;
+                    decimal result = valor * quantidade;
                     // "C" formats with the current culture's currency symbol; a price of 12.50 and
                     // a quantity of 4 show as 50.00 with that symbol.
                     this.textBoxValorTotal.Text = result.ToString("C");
