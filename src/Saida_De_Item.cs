@@ -142,7 +142,7 @@ namespace Bunker1._0
                     return;
                 }
 
-                com1.Parameters.Add("@Quantidade", System.Data.SqlDbType.Float).Value = restante.ToString(); //converter int e float
+                com1.Parameters.Add("@Quantidade", System.Data.SqlDbType.Float).Value = restante.ToString();
             }
 
             try
